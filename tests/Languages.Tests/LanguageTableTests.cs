@@ -25,9 +25,10 @@ namespace Languages.Tests
         {
             var tables = Tables();
             Assert.Equal(Names, tables.Keys.OrderBy(n => n, StringComparer.Ordinal));
+            var keys = en_US._.Keys.OrderBy(k => k, StringComparer.Ordinal).ToList();
             foreach (var table in tables)
             {
-                Assert.Equal(en_US._.Keys.OrderBy(k => k, StringComparer.Ordinal), table.Value.Keys.OrderBy(k => k, StringComparer.Ordinal));
+                Assert.Equal(keys, table.Value.Keys.OrderBy(k => k, StringComparer.Ordinal));
                 Assert.All(table.Value, entry => Assert.False(string.IsNullOrWhiteSpace(entry.Value), table.Key + " " + entry.Key));
             }
             Assert.Equal("Avanti", it_IT._["ButtonNext"]);
