@@ -25,7 +25,15 @@ namespace Example
                 Console.WriteLine($"No key \"{args[1]}\" in {args[0]}.");
                 return 1;
             }
-            Console.WriteLine(string.Format(text, args.Skip(2).ToArray<object>()));
+            try
+            {
+                Console.WriteLine(string.Format(text, args.Skip(2).ToArray<object>()));
+            }
+            catch (FormatException)
+            {
+                Console.WriteLine($"Too few arguments for \"{args[1]}\" in {args[0]}.");
+                return 1;
+            }
             return 0;
         }
     }

@@ -43,6 +43,7 @@ namespace Languages.Tests
                 Assert.Contains("Office Printer", text);
                 Assert.Contains("USB001", text);
             }
+            Assert.Equal(1, Example.Program.Main(new[] { "en_US", "ReinstallTips", "Office Printer" }));
         }
     }
 }
